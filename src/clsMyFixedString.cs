@@ -6,12 +6,10 @@ namespace KurzschriftDHelper
 	/// </summary>
 	public class clsMyFixedString
 	{
-		private readonly int Länge;
 		private string Inhalt;
 
 		public clsMyFixedString(int length)
 		{
-			Länge = length;
 			Inhalt = new string(' ', length);
 		}
 
@@ -21,7 +19,7 @@ namespace KurzschriftDHelper
 		public string Value
 		{
 			get { return Inhalt; }
-			set { Inhalt = (value ?? "").PadRight(Länge).Substring(0, Länge); }
+			set { Inhalt = (value ?? "").PadRight(Inhalt.Length).Substring(0, Inhalt.Length); }
 		}
 	}
 }
